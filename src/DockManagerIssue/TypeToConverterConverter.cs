@@ -2,7 +2,6 @@ using System;
 using System.Windows.Data;
 using System.Windows;
 using Infragistics.Windows.Editors;
-using Infragistics.Windows.Controls;
 
 namespace DockManagerIssue
 {
