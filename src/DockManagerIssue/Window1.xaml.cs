@@ -17,6 +17,7 @@ namespace DockManagerIssue
         }
         void Window1_Loaded(object sender, RoutedEventArgs e)
         {
+            xamGroups.DataSource = new Orders();
         
         }
         // Need an array of string for the theme buttons
