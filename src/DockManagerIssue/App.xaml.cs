@@ -22,7 +22,7 @@ namespace DockManagerIssue
         /// Gets or Sets the current Application wide theme. When Set the application
         /// will load the appropriate resource set. 
         /// </summary>
-        public static string AplicationTheme
+        public static string ApplicationTheme
         {
             get { return mApplicationTheme; }
             set

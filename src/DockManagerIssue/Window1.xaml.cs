@@ -30,7 +30,7 @@ namespace DockManagerIssue
         }
         private void XamComboEditor_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
-            App.AplicationTheme = e.NewValue as string;
+            App.ApplicationTheme = e.NewValue as string;
         }
     }
 }
