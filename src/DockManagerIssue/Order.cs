@@ -7,9 +7,9 @@ namespace DockManagerIssue
     {
 
 
-        public Order(DateTime ODAte)
+        public Order(DateTime orderDate)
         {
-            OrderDate = ODAte;
+            OrderDate = orderDate;
 
         }
         DateTime mOrderDate;
