@@ -11,7 +11,6 @@ namespace DockManagerIssue
 
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            DateTime? d = values[0] as DateTime?;
             Order o = values[1] as Order;
                 
             XamDateTimeEditor E = new XamDateTimeEditor();
