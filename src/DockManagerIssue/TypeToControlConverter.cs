@@ -11,18 +11,18 @@ namespace DockManagerIssue
 
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            Order o = values[1] as Order;
+            Order order = values[1] as Order;
                 
-            XamDateTimeEditor E = new XamDateTimeEditor();
+            XamDateTimeEditor editor = new XamDateTimeEditor();
 
 
-            E.Mask = "{date} {time}";
-            Binding B = new Binding("OrderDate");
-            B.Source = o;
-            E.SetBinding(XamDateTimeEditor.ValueProperty, B);
+            editor.Mask = "{date} {time}";
+            Binding binding = new Binding("OrderDate");
+            binding.Source = order;
+            editor.SetBinding(XamDateTimeEditor.ValueProperty, binding);
 
 
-            return E;
+            return editor;
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture)
